@@ -18,11 +18,11 @@ class Tests
 		string dir = Path.GetTempPath() + Path.GetRandomFileName();
 		Directory.CreateDirectory(dir + "/data");
 		Directory.SetCurrentDirectory(dir);
-		File.WriteAllText("data/keywords.dat", "x\ny\n");
-		File.WriteAllText("data/linkurls.dat", "1\n2\n");
-		Check("<a href=\"1\" target=\"_blank\">x</a> <a href=\"2\" target=\"_blank\">y</a>", new KtoL.KtoLgo().StrKtoStrL(new StringBuilder("x y")));
-		File.WriteAllText("data/Cstra.dat", "x\ny\n");
-		File.WriteAllText("data/Cstrb.dat", "1\n2\n");
+		File.WriteAllText("data/keywords.dat", "x\n\ny\n");
+		File.WriteAllText("data/linkurls.dat", "y\n\n2\n");
+		Check("<a href=\"y\" target=\"_blank\">x</a> <a href=\"2\" target=\"_blank\">y</a>", new KtoL.KtoLgo().StrKtoStrL(new StringBuilder("x y")));
+		File.WriteAllText("data/Cstra.dat", "x\n\ny\n");
+		File.WriteAllText("data/Cstrb.dat", "1\n\n2\n");
 		Check("1 2", new AtoBgo.AtoBgo().StrAtoStrB(new StringBuilder("x y")));
 		File.WriteAllText("data/Cstrb.dat", "1\n");
 		Check("1 ", new AtoBgo.AtoBgo().StrAtoStrB(new StringBuilder("x y")));

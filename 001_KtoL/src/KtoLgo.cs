@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace KtoL
 {
@@ -14,9 +15,10 @@ namespace KtoL
 			StreamReader tempB = new StreamReader("data\\linkurls.dat");
 			while ((temp = tempA.ReadLine()) != null)
 			{
-	            // Keywords pair with URLs by line position; StrA is edited in place, so later
-	            // keywords also match text inside earlier inserted links.
-	            StrA.Replace(temp, "<a href=\"" + tempB.ReadLine() + "\" target=\"_blank\">" + temp + "</a>");
+	            // Keywords pair with URLs by line position; text inside links is left alone.
+	            string link = "<a href=\"" + tempB.ReadLine() + "\" target=\"_blank\">" + temp + "</a>";
+	            string text = StrA.ToString();
+	            if (temp != "") StrA.Clear().Append(Regex.Replace(text, "(<a .*?</a>)|" + Regex.Escape(temp), m => m.Groups[1].Success ? m.Value : link));
 			}
 			tempA.Close();
 			tempB.Close();

@@ -17,7 +17,8 @@ namespace AtoBgo
             {
                 // Pairs match by line number, applied in file order; a missing B line deletes
                 // matches.
-                StrA.Replace(temp, StrBdatRead.ReadLine());
+                if (temp == "") StrBdatRead.ReadLine();
+                else StrA.Replace(temp, StrBdatRead.ReadLine());
                 temp = StrAdatRead.ReadLine();
             }
             StrAdatRead.Close();
