@@ -1,5 +1,4 @@
 #!/bin/sh
-# Builds the two libraries, the example and the tests with Mono, then runs the tests.
 set -e
 cd "$(dirname "$0")"
 mkdir -p bin
