@@ -7,21 +7,21 @@ namespace KtoL
 {
 	public class KtoLgo
 	{
-		private string temp;
+		private string keyword;
 
 		public StringBuilder StrKtoStrL(StringBuilder StrA)
 		{
-			StreamReader tempA=new StreamReader("data\\keywords.dat");
-			StreamReader tempB = new StreamReader("data\\linkurls.dat");
-			while ((temp = tempA.ReadLine()) != null)
+			StreamReader keywords=new StreamReader("data\\keywords.dat");
+			StreamReader urls = new StreamReader("data\\linkurls.dat");
+			while ((keyword = keywords.ReadLine()) != null)
 			{
 	            // Keywords pair with URLs by line position; text inside links is left alone.
-	            string link = "<a href=\"" + tempB.ReadLine() + "\" target=\"_blank\">" + temp + "</a>";
+	            string link = "<a href=\"" + urls.ReadLine() + "\" target=\"_blank\">" + keyword + "</a>";
 	            string text = StrA.ToString();
-	            if (temp != "") StrA.Clear().Append(Regex.Replace(text, "(<a .*?</a>)|" + Regex.Escape(temp), m => m.Groups[1].Success ? m.Value : link));
+	            if (keyword != "") StrA.Clear().Append(Regex.Replace(text, "(<a .*?</a>)|" + Regex.Escape(keyword), m => m.Groups[1].Success ? m.Value : link));
 			}
-			tempA.Close();
-			tempB.Close();
+			keywords.Close();
+			urls.Close();
 	        return StrA;
 		}
 	}
