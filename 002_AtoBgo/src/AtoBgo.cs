@@ -5,21 +5,21 @@ namespace AtoBgo
 {
     public class AtoBgo
     {
-        string temp;
+        string line;
 
         public StringBuilder StrAtoStrB(StringBuilder StrA)
         {
             // Relative paths resolve against the current working directory.
             StreamReader StrAdatRead = new StreamReader(@"data\Cstra.dat");
             StreamReader StrBdatRead = new StreamReader(@"data\Cstrb.dat");
-            temp = StrAdatRead.ReadLine();
-            while (temp != null)    //将temp替换为StrBdatRead.ReadLine()
+            line = StrAdatRead.ReadLine();
+            while (line != null)    //将line替换为StrBdatRead.ReadLine()
             {
                 // Pairs match by line number, applied in file order; a missing B line deletes
                 // matches.
-                if (temp == "") StrBdatRead.ReadLine();
-                else StrA.Replace(temp, StrBdatRead.ReadLine());
-                temp = StrAdatRead.ReadLine();
+                if (line == "") StrBdatRead.ReadLine();
+                else StrA.Replace(line, StrBdatRead.ReadLine());
+                line = StrAdatRead.ReadLine();
             }
             StrAdatRead.Close();
             StrBdatRead.Close();
